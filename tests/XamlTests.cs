@@ -11,4 +11,7 @@ public class XamlTests
 
     [TestMethod]
     public void MainControlXamlIsCompiledIn() => AssertCompiled("/MyTheme;component/maincontrol.xaml");
+
+    [TestMethod]
+    public void ThemeSourceIsCompiledIn() => AssertCompiled(new MyTheme.MyTheme().Source.OriginalString);
 }
